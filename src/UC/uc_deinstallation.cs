@@ -217,9 +217,7 @@ namespace Installer_MitaTra.UC
                 app_data.global_data.progress_count_public = 50;
                 #region remove start menu
 
-                // Every registry step needs portable_mode_public off and its own flag on. Custom
-                // removal turns portable mode on, which skips all of these steps and the shortcut
-                // step.
+                // Every registry step needs portable_mode_public off and its own flag on.
                 if ((app_data.global_data.portable_mode_public == false) && (app_data.global_data.register_start_menue_public == true))
                 {
                     // Each registry step has its own catch, so one failure logs an error and the
@@ -419,9 +417,6 @@ namespace Installer_MitaTra.UC
             if (this.radioButton_configured_deinstallation.Checked == true)
             {
                 this.groupBox_full_installation.Enabled = true;
-                // Custom removal is the only place shown that sets portable_mode_public. Switching
-                // back to full removal does not clear it.
-                app_data.global_data.portable_mode_public = true;
             }
         }
 

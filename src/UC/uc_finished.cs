@@ -29,7 +29,7 @@ namespace Installer_MitaTra.UC
         InitializeComponent();
 		// The relative path resolves against the current working directory, not the setup's own
 		// folder. A client found there marks a removal run; its absence marks an install.
-		if ( File.Exists( @".\SelnoVio.exe") ) {
+		if ( File.Exists( @".\Dark_Fog.exe") ) {
 		label_comp.Text = "Deinstallation complete";
 		label_thx.Text =  "The configured changes have been applied to the system.\r\nThe remaining files can be now removed safely manualy.\r\n" ;
 		}
