@@ -129,6 +129,7 @@ namespace Installer_MitaTra.UC
                     // Cleared so that a later run starts without the failure mark.
                     app_data.global_data.installation_failed_public = false;
                     button_exit.Text = "Retry Deinstallation";
+                    button_exit.Enabled = true;
                     // Appending changes the log, so the next tick's comparison with log_cache
                     // picks up this line and shows it.
                     app_data.global_data.active_work_protocoll_public += "\nERROR: The Deinstallation has failed and needs to be redone. Check the Log for error's.";

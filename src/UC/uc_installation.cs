@@ -166,6 +166,7 @@ namespace Installer_MitaTra.UC
                     // Reset so the next run starts with no leftover failure.
                     app_data.global_data.installation_failed_public = false;
                     button_install.Text = "Retry Installation";
+                    button_install.Enabled = true;
                     // Appending changes the log text, so the next tick sees it differ from
                     // log_cache and shows this message.
                     app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\nERROR: The Installation has failed and needs to be redone. Check the Installation-Log for error's or the installation-path.";

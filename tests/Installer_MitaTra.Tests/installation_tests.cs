@@ -139,13 +139,17 @@ namespace Installer_MitaTra.Tests
                 string target = Path.Combine(folder.path, "occupied");
                 File.WriteAllText(target, "");
                 uc_installation page = new_page();
-                run(page, target);
+                global_data.steam_installed_path_public = target;
+                test_folder.click(page, "button_install_Click");
+                test_folder.call(page, "timer_current_state_Tick", null, EventArgs.Empty);
                 test_folder.call(page, "timer_current_state_Tick", null, EventArgs.Empty);
 
                 string log = test_folder.control<RichTextBox>(page, "richTextBox_log").Text;
                 Assert.Contains("ERROR: App-Folder creation failed!", log);
                 Assert.Contains("ERROR: The Installation has failed", log);
-                Assert.Equal("Retry Installation", test_folder.control<Button>(page, "button_install").Text);
+                Button button = test_folder.control<Button>(page, "button_install");
+                Assert.Equal("Retry Installation", button.Text);
+                Assert.True(button.Enabled);
                 Assert.NotEqual(3, global_data.active_user_control_public);
                 Assert.False(global_data.installation_failed_public);
             }

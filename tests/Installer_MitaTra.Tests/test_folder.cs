@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using Installer_MitaTra.app_data;
 
 namespace Installer_MitaTra.Tests
@@ -46,6 +47,15 @@ namespace Installer_MitaTra.Tests
         public static object call(object page, string method, params object[] args)
         {
             return page.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, args);
+        }
+
+        /// <summary>
+        /// A click on a page's start button, then the wait for the worker it starts.
+        /// </summary>
+        public static void click(object page, string handler)
+        {
+            call(page, handler, null, EventArgs.Empty);
+            SpinWait.SpinUntil(() => global_data.everything_is_ready_public, 10000);
         }
 
         public static T control<T>(object page, string name)
