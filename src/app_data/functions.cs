@@ -80,12 +80,12 @@ namespace Installer_MitaTra.app_data
                     File.Delete(global_data.steam_installed_path_public + "\\Dark_Fog\\Interop.IWshRuntimeLibrary.dll");
                 }
                 // Copies the running installer itself as uninstall.exe, the program that the
-                // UninstallString in set_app_registry_entry points at. ".\" is resolved against
-                // the current working directory, not the folder of the executable.
-                File.Copy(".\\" + AppDomain.CurrentDomain.FriendlyName, global_data.steam_installed_path_public + "\\Dark_Fog\\uninstall.exe");
+                // UninstallString in set_app_registry_entry points at. Both files are taken from
+                // the installer's own folder, whatever the current working directory is.
+                File.Copy(System.Reflection.Assembly.GetExecutingAssembly().Location, global_data.steam_installed_path_public + "\\Dark_Fog\\uninstall.exe");
                 // Shipped next to uninstall.exe because this assembly references the Windows
                 // Script Host interop types.
-                File.Copy(".\\Interop.IWshRuntimeLibrary.dll", global_data.steam_installed_path_public + "\\Dark_Fog\\Interop.IWshRuntimeLibrary.dll");
+                File.Copy(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\Interop.IWshRuntimeLibrary.dll", global_data.steam_installed_path_public + "\\Dark_Fog\\Interop.IWshRuntimeLibrary.dll");
             }
             if (file_id == 10)
             {

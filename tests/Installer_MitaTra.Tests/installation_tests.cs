@@ -12,17 +12,6 @@ namespace Installer_MitaTra.Tests
     public class installation_tests
     {
         /// <summary>
-        /// A page as the setup shows it; copy_out_to(9) copies the running program and the
-        /// interop DLL from the working folder, so both are put there first.
-        /// </summary>
-        internal static uc_installation new_page()
-        {
-            File.Copy(typeof(form_main).Assembly.Location, AppDomain.CurrentDomain.FriendlyName, true);
-            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(form_main).Assembly.Location), "Interop.IWshRuntimeLibrary.dll"), "Interop.IWshRuntimeLibrary.dll", true);
-            return new uc_installation();
-        }
-
-        /// <summary>
         /// "..." picked target, then "Start Installation": the worker, then the timer's tick.
         /// </summary>
         internal static void run(uc_installation page, string target)
@@ -45,7 +34,8 @@ namespace Installer_MitaTra.Tests
             {
                 string target = Path.Combine(folder.path, "apps");
                 string app = target + "\\Dark_Fog";
-                uc_installation page = new_page();
+                // The working folder is not the setup's own, and uninstall.exe is still made.
+                uc_installation page = new uc_installation();
                 run(page, target);
 
                 foreach (string file in new[] { "Dark_Fog.exe", "dark_fog_icon.ico", "dark_fog_file_icon_level_06.ico", "dark_fog_message_icon_level_dfmex.ico", "Dark_Fog_Client_Manual.pdf", "DFP_PDF_icon.ico", "uninstall.exe", "Interop.IWshRuntimeLibrary.dll" })
@@ -76,7 +66,7 @@ namespace Installer_MitaTra.Tests
             using (test_folder folder = new test_folder())
             {
                 string target = Path.Combine(folder.path, "stick");
-                uc_installation page = new_page();
+                uc_installation page = new uc_installation();
                 test_folder.control<RadioButton>(page, "radioButton_portabile_installation").Checked = true;
                 run(page, target);
 
@@ -95,7 +85,7 @@ namespace Installer_MitaTra.Tests
             using (test_folder folder = new test_folder())
             {
                 string target = Path.Combine(folder.path, "apps");
-                uc_installation page = new_page();
+                uc_installation page = new uc_installation();
                 test_folder.control<CheckBox>(page, "checkBox_df1_file_association").Checked = false;
                 test_folder.control<CheckBox>(page, "checkBox_desktop_shortcut").Checked = false;
                 run(page, target);
@@ -112,7 +102,7 @@ namespace Installer_MitaTra.Tests
         {
             using (new test_folder())
             {
-                uc_installation page = new_page();
+                uc_installation page = new uc_installation();
                 test_folder.call(page, "set_permission_options", false);
 
                 foreach (string box in new[] { "start_menu_master", "context_menu_master", "df1_file_association", "df2_file_association", "df3_file_association", "df4_file_association", "df5_file_association", "df6_file_association", "message_file_association", "dfmex_file_association" })
@@ -138,7 +128,7 @@ namespace Installer_MitaTra.Tests
                 // A file where the folder should go can't hold Dark_Fog.
                 string target = Path.Combine(folder.path, "occupied");
                 File.WriteAllText(target, "");
-                uc_installation page = new_page();
+                uc_installation page = new uc_installation();
                 global_data.steam_installed_path_public = target;
                 test_folder.click(page, "button_install_Click");
                 test_folder.call(page, "timer_current_state_Tick", null, EventArgs.Empty);
