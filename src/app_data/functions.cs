@@ -186,7 +186,7 @@ namespace Installer_MitaTra.app_data
                 // The shell replaces %1 with the path of the opened file. ExpandString means
                 // environment variables such as %ProgramFiles% in app_destination are expanded
                 // when the value is read.
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 // ",0" selects the first icon in the .ico file.
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_file_icon_level_01.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
@@ -211,7 +211,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_file_icon_level_02.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -232,7 +232,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_file_icon_level_03.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -253,7 +253,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_file_icon_level_04.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -274,7 +274,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_file_icon_level_05.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -295,7 +295,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_file_icon_level_06.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -316,7 +316,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_message_icon_level_basic.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -337,7 +337,7 @@ namespace Installer_MitaTra.app_data
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe %1 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", exe_location + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", exe_location + "\\dark_fog_message_icon_level_dfmex.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
@@ -421,7 +421,7 @@ namespace Installer_MitaTra.app_data
                         key.SetValue("", "En/Decrypt with Dark-Fog");
                     key2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_command);
                     if (key2 != null)
-                        key2.SetValue("", app_destination + "\\Dark_Fog.exe %1 ");
+                        key2.SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ");
                     key2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix);
                     if (key2 != null)
                         key2.SetValue("Icon", app_destination + "\\dark_fog_icon.ico");

@@ -44,9 +44,11 @@ namespace Installer_MitaTra.Tests
 
                 Assert.Equal(target, functions.get_existing_installation_directory());
                 Assert.Equal("Dark-Fog-Crypt-File-LVL3", Registry.ClassesRoot.OpenSubKey(".df3").GetValue(""));
-                Assert.Equal(app + "\\Dark_Fog.exe %1 ", command_of("Dark-Fog-Crypt-File-LVL3"));
+                // The opened file's path is one argument, spaces and all.
+                Assert.Equal(app + "\\Dark_Fog.exe \"%1\" ", command_of("Dark-Fog-Crypt-File-LVL3"));
                 Assert.Equal(app + "\\dark_fog_file_icon_level_03.ico ,0 ", Registry.ClassesRoot.OpenSubKey("Dark-Fog-Crypt-File-LVL3\\DefaultIcon").GetValue(""));
                 Assert.Equal("En/Decrypt with Dark-Fog", Registry.ClassesRoot.OpenSubKey("*\\shell\\DarkFog").GetValue(""));
+                Assert.Equal(app + "\\Dark_Fog.exe \"%1\" ", Registry.ClassesRoot.OpenSubKey("*\\shell\\DarkFog\\command").GetValue(""));
                 Assert.Contains("TargetPath=" + app + "\\Dark_Fog.exe", test_folder.shortcut(test_folder.start_menu_folder + "\\Dark-Fog.lnk"));
                 Assert.Contains("TargetPath=" + app + "\\Dark_Fog_Client_Manual.pdf", test_folder.shortcut(test_folder.start_menu_folder + "\\Dark-Fog Manual.lnk"));
                 Assert.Contains("IconLocation=" + app + "\\dark_fog_icon.ico", test_folder.shortcut(test_folder.desktop_shortcut));
