@@ -91,7 +91,7 @@ namespace Installer_MitaTra.app_data
             {
                 // File.Create truncates an existing portable.mode to zero length. Only the file's
                 // presence is produced here, never any content.
-                File.Create(global_data.steam_installed_path_public + "\\Dark_Fog\\portable.mode");
+                File.Create(global_data.steam_installed_path_public + "\\Dark_Fog\\portable.mode").Close();
             }
             if (file_id == 11)
             {
