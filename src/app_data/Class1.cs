@@ -428,7 +428,7 @@ namespace Installer_MitaTra.app_data
         public static void WriteFile(string sFilename, string sLines)
         {
             // alle Inhalte in diese Textdatei schreiben
-            StreamWriter oStreamWriterImport = new StreamWriter(sFilename);
+            StreamWriter oStreamWriterImport = new StreamWriter(sFilename, false, System.Text.Encoding.Default);
             oStreamWriterImport.Write(sLines);
             oStreamWriterImport.Close();
         }
@@ -440,7 +440,7 @@ namespace Installer_MitaTra.app_data
         public static void Append(string sFilename, string sLines)
         {
             // alle Inhalte in diese Textdatei schreiben
-            StreamWriter oStreamWriterImport = new StreamWriter(sFilename, true);
+            StreamWriter oStreamWriterImport = new StreamWriter(sFilename, true, System.Text.Encoding.Default);
             oStreamWriterImport.Write(sLines);
             oStreamWriterImport.Close();
         }
@@ -527,7 +527,7 @@ namespace Installer_MitaTra.app_data
             }
 
             // alle Inhalte in diese Textdatei schreiben
-            StreamWriter oStreamWriterImport = new StreamWriter(sFilename);
+            StreamWriter oStreamWriterImport = new StreamWriter(sFilename, false, System.Text.Encoding.Default);
             oStreamWriterImport.Write(text);
             oStreamWriterImport.Close();            
         }
