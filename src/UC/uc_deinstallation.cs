@@ -229,9 +229,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_start_menu_entry(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered to the start-menu.";
                     }
-                    catch (Exception v)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed App unregistered to the start-menu." + "\n" + v.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed App unregistered to the start-menu." + "\n" + ex.ToString();
                     }
                 }
 
@@ -246,9 +246,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_context_menu_entry(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered to the context-menu.";
                     }
-                    catch (Exception w)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed App unregistered to the context-menu." + "\n" + w.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed App unregistered to the context-menu." + "\n" + ex.ToString();
                     }
                 }
                 #endregion
@@ -264,9 +264,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_df1(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DF1 file association.";
                     }
-                    catch (Exception c)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF1 file association." + "\n" + c.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF1 file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -277,9 +277,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_df2(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DF2 file association.";
                     }
-                    catch (Exception x)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF2 file association." + "\n" + x.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF2 file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -290,9 +290,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_df3(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DF3 file association.";
                     }
-                    catch (Exception n)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF3 file association." + "\n" + n.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF3 file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -303,9 +303,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_df4(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DF4 file association.";
                     }
-                    catch (Exception p)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF4 file association." + "\n" + p.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF4 file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -319,9 +319,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_df5(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DF5 file association.";
                     }
-                    catch (Exception q)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF5 file association." + "\n" + q.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF5 file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -332,9 +332,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_df6(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DF6 file association.";
                     }
-                    catch (Exception o)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF6 file association." + "\n" + o.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DF6 file association." + "\n" + ex.ToString();
                     }
                 }
                 if ((app_data.global_data.portable_mode_public == false) && (app_data.global_data.register_message_file_association_public == true))
@@ -344,9 +344,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_message(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered Massage file association.";
                     }
-                    catch (Exception m)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered Message file association." + "\n" + m.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered Message file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -357,9 +357,9 @@ namespace Installer_MitaTra.UC
                         app_data.functions.set_file_assoziation_dfmex(false, app_data.global_data.steam_installed_path_public);
                         app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "App unregistered DFMEX file association.";
                     }
-                    catch (Exception k)
+                    catch (Exception ex)
                     {
-                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DFMEX file association." + "\n" + k.ToString();
+                        app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: Failed unregistered DFMEX file association." + "\n" + ex.ToString();
                     }
                 }
 
@@ -367,12 +367,12 @@ namespace Installer_MitaTra.UC
                 // Reached only if nothing in the try above threw.
                 app_data.global_data.progress_count_public = 90;
             }
-            catch (Exception j)
+            catch (Exception ex)
             {
                 // Only a throw from a file deletion, the admin check or the app registry call
                 // lands here. It skips every later registry step and marks the run failed. The
                 // inner catches below only log.
-                app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: File deletion failed!" + "\n" + j.ToString();
+                app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "ERROR: File deletion failed!" + "\n" + ex.ToString();
                 app_data.global_data.installation_failed_public = true;
             }
 
