@@ -453,7 +453,7 @@ namespace Installer_MitaTra.app_data
         public static string ReadLine(string sFilename, int iLine)
         {
             string text = "";
-            float iCount = 0;
+            int iCount = 0;
             // existiert die Datei
             if (System.IO.File.Exists(sFilename))
             {
