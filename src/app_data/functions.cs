@@ -373,7 +373,6 @@ namespace Installer_MitaTra.app_data
                     global_data.active_work_protocoll_public = global_data.active_work_protocoll_public + "\n" + "Shortcut created.";
 
                     //Shortcut to manaual
-                    IWshRuntimeLibrary.WshShellClass wshShell2 = new IWshRuntimeLibrary.WshShellClass();
                     IWshRuntimeLibrary.IWshShortcut manual_shortcut = wshShell.CreateShortcut(appdatapath + "\\Microsoft\\Windows\\Start Menu\\Programs\\IT-Eldera\\Dark-Fog Manual.lnk") as IWshRuntimeLibrary.IWshShortcut;
 
                     // Create a shortcut 
