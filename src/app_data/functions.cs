@@ -395,11 +395,10 @@ namespace Installer_MitaTra.app_data
         public static void set_context_menu_entry(Boolean create_assoziation, string app_destination)
         {
             // "*" under HKEY_CLASSES_ROOT applies to every file type, so the entry appears in the
-            // context menu of all files. file_association and document_suffix name the same key:
-            // the menu text and the Icon value sit on it, and the command sits on its child.
+            // context menu of all files. file_association names the entry's key: the menu text and
+            // the Icon value sit on it, and the command sits on its child.
             string file_association = @"*\shell\DarkFog";
             string document_command = @"*\shell\DarkFog\command";
-            string document_suffix = @"*\shell\DarkFog";
 
             if (create_assoziation == true)
             {
@@ -413,7 +412,7 @@ namespace Installer_MitaTra.app_data
                     key2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_command);
                     if (key2 != null)
                         key2.SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ");
-                    key2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix);
+                    key2 = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association);
                     if (key2 != null)
                         key2.SetValue("Icon", app_destination + "\\dark_fog_icon.ico");
                 }
