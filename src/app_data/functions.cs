@@ -176,18 +176,18 @@ namespace Installer_MitaTra.app_data
             // set_file_assoziation_* methods follow the same pattern, each with its own extension,
             // ProgID and icon.
             string file_association = ".df1";
-            string document_suffix = "Dark-Fog-Crypt-File-LVL1";
+            string prog_id = "Dark-Fog-Crypt-File-LVL1";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
                 // The shell replaces %1 with the path of the opened file. ExpandString means
                 // environment variables such as %ProgramFiles% in app_destination are expanded
                 // when the value is read.
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
                 // ",0" selects the first icon in the .ico file.
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_01.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_01.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
@@ -196,147 +196,147 @@ namespace Installer_MitaTra.app_data
                 // missing, and nothing in this method catches it. These calls do not go through
                 // the DeleteSubKeyTree helper above.
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_df2(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".df2";
-            string document_suffix = "Dark-Fog-Crypt-File-LVL2";
+            string prog_id = "Dark-Fog-Crypt-File-LVL2";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_02.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_02.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_df3(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".df3";
-            string document_suffix = "Dark-Fog-Crypt-File-LVL3";
+            string prog_id = "Dark-Fog-Crypt-File-LVL3";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_03.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_03.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_df4(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".df4";
-            string document_suffix = "Dark-Fog-Crypt-File-LVL4";
+            string prog_id = "Dark-Fog-Crypt-File-LVL4";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_04.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_04.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_df5(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".df5";
-            string document_suffix = "Dark-Fog-Crypt-File-LVL5";
+            string prog_id = "Dark-Fog-Crypt-File-LVL5";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_05.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_05.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_df6(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".df6";
-            string document_suffix = "Dark-Fog-Crypt-File-LVL6";
+            string prog_id = "Dark-Fog-Crypt-File-LVL6";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_06.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_file_icon_level_06.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_message(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".message";
-            string document_suffix = "Dark-Fog-Crypt-Message-Basic";
+            string prog_id = "Dark-Fog-Crypt-Message-Basic";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_message_icon_level_basic.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_message_icon_level_basic.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 
         public static void set_file_assoziation_dfmex(Boolean create_assoziation, string app_destination)
         {
             string file_association = ".dfmex";
-            string document_suffix = "Dark-Fog-Crypt-Message-Extanded";
+            string prog_id = "Dark-Fog-Crypt-Message-Extanded";
 
             if (create_assoziation == true)
             {
 
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", document_suffix, Microsoft.Win32.RegistryValueKind.String);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
-                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(document_suffix + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_message_icon_level_dfmex.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(file_association).SetValue("", prog_id, Microsoft.Win32.RegistryValueKind.String);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\shell\\open\\command").SetValue("", app_destination + "\\Dark_Fog.exe \"%1\" ", Microsoft.Win32.RegistryValueKind.ExpandString);
+                Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(prog_id + "\\DefaultIcon").SetValue("", app_destination + "\\dark_fog_message_icon_level_dfmex.ico ,0 ", Microsoft.Win32.RegistryValueKind.ExpandString);
             }
             else
             {
 
                 Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(file_association);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(document_suffix);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree(prog_id);
             }
         }
 

@@ -21,9 +21,9 @@ namespace Installer_MitaTra.Tests
             test_folder.call(page, "timer_current_state_Tick", null, EventArgs.Empty);
         }
 
-        static string command_of(string document_suffix)
+        static string command_of(string prog_id)
         {
-            RegistryKey key = Registry.ClassesRoot.OpenSubKey(document_suffix + "\\shell\\open\\command");
+            RegistryKey key = Registry.ClassesRoot.OpenSubKey(prog_id + "\\shell\\open\\command");
             return key == null ? "" : (string)key.GetValue("");
         }
 
