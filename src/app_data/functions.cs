@@ -466,34 +466,34 @@ namespace Installer_MitaTra.app_data
         public static void set_app_registry_entry(Boolean create_assoziation, string app_destination)
         {
             // Key read by Programs and Features to list the tool and to run its uninstaller.
-            string fileAssociation = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\DarkFog";
+            string uninstall_key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\DarkFog";
 
             if (create_assoziation == true)
             {
                 RegistryKey key = null;
                 try
                 {
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     if (key != null)
                         key.SetValue("DisplayIcon", app_destination + "\\Dark_Fog.exe");
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     if (key != null)
                         key.SetValue("DisplayName", "Dark-Fog");
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     if (key != null)
                         key.SetValue("DisplayVersion", "3.50");
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     // The trailing backslash is one of the 10 characters that
                     // get_existing_installation_directory strips off.
                     if (key != null)
                         key.SetValue("InstallLocation", app_destination + "\\");
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     if (key != null)
                         key.SetValue("Publisher", "IT-Eldera");
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     if (key != null)
                         key.SetValue("UninstallString", app_destination + "\\uninstall.exe");
-                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(fileAssociation);
+                    key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(uninstall_key);
                     if (key != null)
                         key.SetValue("Language", 0, Microsoft.Win32.RegistryValueKind.DWord);
                     // NoModify and NoRepair set to 1 hide the Modify and Repair options, leaving
@@ -522,7 +522,7 @@ namespace Installer_MitaTra.app_data
                 {
                     // Removes the whole DarkFog uninstall entry, after which
                     // get_existing_installation_directory returns null.
-                    Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\DarkFog");
+                    Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(uninstall_key);
                 }
                 catch (Exception ex)
                 {
