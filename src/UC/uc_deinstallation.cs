@@ -20,7 +20,7 @@ namespace Installer_MitaTra.UC
             // The install path is the folder the running executable sits in. Every removal call
             // below builds on it, and the text box only displays it.
             app_data.global_data.steam_installed_path_public = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
-            this.textBox1.Text = app_data.global_data.steam_installed_path_public;
+            this.textBox_path.Text = app_data.global_data.steam_installed_path_public;
             // Registry-backed options can only be chosen with administrator rights. Without them
             // the options are disabled and their flags are cleared.
             set_permission_options(app_data.functions.IsAdministrator());

@@ -33,7 +33,7 @@ namespace Installer_MitaTra.UC
             this.pictureBox_logo = new System.Windows.Forms.PictureBox();
             this.label_line_01 = new System.Windows.Forms.Label();
             this.label_options = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBox_path = new System.Windows.Forms.TextBox();
             this.label_line_02 = new System.Windows.Forms.Label();
             this.label_path = new System.Windows.Forms.Label();
             this.button_slect_path = new System.Windows.Forms.Button();
@@ -97,16 +97,16 @@ namespace Installer_MitaTra.UC
             this.label_options.TabIndex = 10;
             this.label_options.Text = "Installation Options";
             // 
-            // textBox1
+            // textBox_path
             // 
-            this.textBox1.BackColor = System.Drawing.Color.DarkGray;
-            this.textBox1.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBox1.ForeColor = System.Drawing.Color.White;
-            this.textBox1.Location = new System.Drawing.Point(132, 240);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(366, 20);
-            this.textBox1.TabIndex = 11;
-            this.textBox1.Text = "Choose Installation Location";
+            this.textBox_path.BackColor = System.Drawing.Color.DarkGray;
+            this.textBox_path.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox_path.ForeColor = System.Drawing.Color.White;
+            this.textBox_path.Location = new System.Drawing.Point(132, 240);
+            this.textBox_path.Name = "textBox_path";
+            this.textBox_path.Size = new System.Drawing.Size(366, 20);
+            this.textBox_path.TabIndex = 11;
+            this.textBox_path.Text = "Choose Installation Location";
             // 
             // label_line_02
             // 
@@ -425,7 +425,7 @@ namespace Installer_MitaTra.UC
             this.Controls.Add(this.button_slect_path);
             this.Controls.Add(this.label_path);
             this.Controls.Add(this.label_line_02);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBox_path);
             this.Controls.Add(this.label_options);
             this.Controls.Add(this.label_line_01);
             this.Controls.Add(this.pictureBox_logo);
@@ -447,7 +447,7 @@ namespace Installer_MitaTra.UC
         private System.Windows.Forms.PictureBox pictureBox_logo;
         private System.Windows.Forms.Label label_line_01;
         private System.Windows.Forms.Label label_options;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox_path;
         private System.Windows.Forms.Label label_line_02;
         private System.Windows.Forms.Label label_path;
         private System.Windows.Forms.Button button_slect_path;

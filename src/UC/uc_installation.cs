@@ -32,7 +32,7 @@ namespace Installer_MitaTra.UC
             {
                 app_data.global_data.steam_installed_path_public = get_steam_folder_cache;
                 button_install.Enabled = true;
-                textBox1.Text = app_data.global_data.steam_installed_path_public;
+                textBox_path.Text = app_data.global_data.steam_installed_path_public;
             }
             else
             {
@@ -404,7 +404,7 @@ namespace Installer_MitaTra.UC
             {
                 app_data.global_data.steam_installed_path_public = FBD_steam_path.SelectedPath;
                 button_install.Enabled = true;
-                textBox1.Text = app_data.global_data.steam_installed_path_public;
+                textBox_path.Text = app_data.global_data.steam_installed_path_public;
             }
         }
         private void button_install_Click(object sender, EventArgs e)

@@ -58,7 +58,7 @@ namespace Installer_MitaTra.Tests
                 Assert.Equal(3, global_data.active_user_control_public);
 
                 // A second start finds the recorded folder.
-                Assert.Equal(target, test_folder.control<TextBox>(new uc_installation(), "textBox1").Text);
+                Assert.Equal(target, test_folder.control<TextBox>(new uc_installation(), "textBox_path").Text);
             }
         }
 
