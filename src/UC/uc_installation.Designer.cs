@@ -56,7 +56,7 @@ namespace Installer_MitaTra.UC
             this.checkBox_context_menu_master = new System.Windows.Forms.CheckBox();
             this.radioButton_DFP_main = new System.Windows.Forms.RadioButton();
             this.groupBox_portabile_installation = new System.Windows.Forms.GroupBox();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton_DFP_portable = new System.Windows.Forms.RadioButton();
             this.radioButton_full_installation = new System.Windows.Forms.RadioButton();
             this.radioButton_portabile_installation = new System.Windows.Forms.RadioButton();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).BeginInit();
@@ -360,7 +360,7 @@ namespace Installer_MitaTra.UC
             // groupBox_portabile_installation
             // 
             this.groupBox_portabile_installation.BackColor = System.Drawing.SystemColors.WindowFrame;
-            this.groupBox_portabile_installation.Controls.Add(this.radioButton1);
+            this.groupBox_portabile_installation.Controls.Add(this.radioButton_DFP_portable);
             this.groupBox_portabile_installation.Enabled = false;
             this.groupBox_portabile_installation.ForeColor = System.Drawing.Color.White;
             this.groupBox_portabile_installation.Location = new System.Drawing.Point(410, 139);
@@ -369,17 +369,17 @@ namespace Installer_MitaTra.UC
             this.groupBox_portabile_installation.TabIndex = 19;
             this.groupBox_portabile_installation.TabStop = false;
             // 
-            // radioButton1
+            // radioButton_DFP_portable
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Checked = true;
-            this.radioButton1.Location = new System.Drawing.Point(6, 11);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(91, 17);
-            this.radioButton1.TabIndex = 1;
-            this.radioButton1.TabStop = true;
-            this.radioButton1.Text = "Dark-Fog App";
-            this.radioButton1.UseVisualStyleBackColor = true;
+            this.radioButton_DFP_portable.AutoSize = true;
+            this.radioButton_DFP_portable.Checked = true;
+            this.radioButton_DFP_portable.Location = new System.Drawing.Point(6, 11);
+            this.radioButton_DFP_portable.Name = "radioButton_DFP_portable";
+            this.radioButton_DFP_portable.Size = new System.Drawing.Size(91, 17);
+            this.radioButton_DFP_portable.TabIndex = 1;
+            this.radioButton_DFP_portable.TabStop = true;
+            this.radioButton_DFP_portable.Text = "Dark-Fog App";
+            this.radioButton_DFP_portable.UseVisualStyleBackColor = true;
             // 
             // radioButton_full_installation
             // 
@@ -461,7 +461,7 @@ namespace Installer_MitaTra.UC
         private System.Windows.Forms.RadioButton radioButton_full_installation;
         private System.Windows.Forms.RadioButton radioButton_portabile_installation;
         private System.Windows.Forms.RadioButton radioButton_DFP_main;
-        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.RadioButton radioButton_DFP_portable;
         private System.Windows.Forms.CheckBox checkBox_context_menu_master;
         private System.Windows.Forms.CheckBox checkBox_df3_file_association;
         private System.Windows.Forms.CheckBox checkBox_df2_file_association;
