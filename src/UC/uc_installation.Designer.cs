@@ -36,7 +36,7 @@ namespace Installer_MitaTra.UC
             this.textBox_path = new System.Windows.Forms.TextBox();
             this.label_line_02 = new System.Windows.Forms.Label();
             this.label_path = new System.Windows.Forms.Label();
-            this.button_slect_path = new System.Windows.Forms.Button();
+            this.button_select_path = new System.Windows.Forms.Button();
             this.richTextBox_log = new System.Windows.Forms.RichTextBox();
             this.button_install = new System.Windows.Forms.Button();
             this.progressBar_state = new System.Windows.Forms.ProgressBar();
@@ -130,15 +130,15 @@ namespace Installer_MitaTra.UC
             this.label_path.TabIndex = 13;
             this.label_path.Text = "Installation Path:";
             // 
-            // button_slect_path
+            // button_select_path
             // 
-            this.button_slect_path.Location = new System.Drawing.Point(504, 239);
-            this.button_slect_path.Name = "button_slect_path";
-            this.button_slect_path.Size = new System.Drawing.Size(33, 23);
-            this.button_slect_path.TabIndex = 14;
-            this.button_slect_path.Text = "...";
-            this.button_slect_path.UseVisualStyleBackColor = true;
-            this.button_slect_path.Click += new System.EventHandler(this.button_slect_path_Click);
+            this.button_select_path.Location = new System.Drawing.Point(504, 239);
+            this.button_select_path.Name = "button_select_path";
+            this.button_select_path.Size = new System.Drawing.Size(33, 23);
+            this.button_select_path.TabIndex = 14;
+            this.button_select_path.Text = "...";
+            this.button_select_path.UseVisualStyleBackColor = true;
+            this.button_select_path.Click += new System.EventHandler(this.button_select_path_Click);
             // 
             // richTextBox_log
             // 
@@ -422,7 +422,7 @@ namespace Installer_MitaTra.UC
             this.Controls.Add(this.progressBar_state);
             this.Controls.Add(this.button_install);
             this.Controls.Add(this.richTextBox_log);
-            this.Controls.Add(this.button_slect_path);
+            this.Controls.Add(this.button_select_path);
             this.Controls.Add(this.label_path);
             this.Controls.Add(this.label_line_02);
             this.Controls.Add(this.textBox_path);
@@ -450,7 +450,7 @@ namespace Installer_MitaTra.UC
         private System.Windows.Forms.TextBox textBox_path;
         private System.Windows.Forms.Label label_line_02;
         private System.Windows.Forms.Label label_path;
-        private System.Windows.Forms.Button button_slect_path;
+        private System.Windows.Forms.Button button_select_path;
         private System.Windows.Forms.RichTextBox richTextBox_log;
         private System.Windows.Forms.Button button_install;
         private System.Windows.Forms.ProgressBar progressBar_state;

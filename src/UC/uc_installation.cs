@@ -27,7 +27,7 @@ namespace Installer_MitaTra.UC
 
             String get_steam_folder_cache = app_data.functions.get_existing_installation_directory();
             // Both "0" and null mean no existing directory was found. The install button then
-            // stays disabled until a folder is picked with button_slect_path.
+            // stays disabled until a folder is picked with button_select_path.
             if (get_steam_folder_cache != "0" && get_steam_folder_cache != null)
             {
                 app_data.global_data.steam_installed_path_public = get_steam_folder_cache;
@@ -393,7 +393,7 @@ namespace Installer_MitaTra.UC
         /// Opens the folder picker starting at C:\. Cancelling leaves the path and the button state
         /// unchanged. Picking a folder enables the install button and shows the path.
         /// </summary>
-        private void button_slect_path_Click(object sender, EventArgs e)
+        private void button_select_path_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog FBD_steam_path = new FolderBrowserDialog();
             FBD_steam_path.Description = "Please select the installation folder for the Dark-Fog App.";
