@@ -35,7 +35,7 @@ namespace Installer_MitaTra.UC
             this.pictureBox_logo = new System.Windows.Forms.PictureBox();
             this.radioButton_configured_deinstallation = new System.Windows.Forms.RadioButton();
             this.radioButton_full_deinstallation = new System.Windows.Forms.RadioButton();
-            this.groupBox_full_installation = new System.Windows.Forms.GroupBox();
+            this.groupBox_configured_deinstallation = new System.Windows.Forms.GroupBox();
             this.checkBox_dfmex_file_association = new System.Windows.Forms.CheckBox();
             this.checkBox_message_file_association = new System.Windows.Forms.CheckBox();
             this.checkBox_deinstall_dark_fog_main = new System.Windows.Forms.CheckBox();
@@ -58,7 +58,7 @@ namespace Installer_MitaTra.UC
             this.checkBox_df6_file_association = new System.Windows.Forms.CheckBox();
             this.checkBox_df5_file_association = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).BeginInit();
-            this.groupBox_full_installation.SuspendLayout();
+            this.groupBox_configured_deinstallation.SuspendLayout();
             this.SuspendLayout();
             // 
             // label_how
@@ -124,27 +124,27 @@ namespace Installer_MitaTra.UC
             this.radioButton_full_deinstallation.UseVisualStyleBackColor = false;
             this.radioButton_full_deinstallation.CheckedChanged += new System.EventHandler(this.radioButton_full_deinstallation_CheckedChanged);
             // 
-            // groupBox_full_installation
+            // groupBox_configured_deinstallation
             // 
-            this.groupBox_full_installation.BackColor = System.Drawing.SystemColors.WindowFrame;
-            this.groupBox_full_installation.Controls.Add(this.checkBox_df6_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_df5_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_dfmex_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_message_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_deinstall_dark_fog_main);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_start_menu_master);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_df4_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_df3_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_df2_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_df1_file_association);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_desktop_shortcut);
-            this.groupBox_full_installation.Controls.Add(this.checkBox_context_menu_master);
-            this.groupBox_full_installation.ForeColor = System.Drawing.Color.White;
-            this.groupBox_full_installation.Location = new System.Drawing.Point(30, 142);
-            this.groupBox_full_installation.Name = "groupBox_full_installation";
-            this.groupBox_full_installation.Size = new System.Drawing.Size(528, 90);
-            this.groupBox_full_installation.TabIndex = 30;
-            this.groupBox_full_installation.TabStop = false;
+            this.groupBox_configured_deinstallation.BackColor = System.Drawing.SystemColors.WindowFrame;
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_df6_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_df5_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_dfmex_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_message_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_deinstall_dark_fog_main);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_start_menu_master);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_df4_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_df3_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_df2_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_df1_file_association);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_desktop_shortcut);
+            this.groupBox_configured_deinstallation.Controls.Add(this.checkBox_context_menu_master);
+            this.groupBox_configured_deinstallation.ForeColor = System.Drawing.Color.White;
+            this.groupBox_configured_deinstallation.Location = new System.Drawing.Point(30, 142);
+            this.groupBox_configured_deinstallation.Name = "groupBox_configured_deinstallation";
+            this.groupBox_configured_deinstallation.Size = new System.Drawing.Size(528, 90);
+            this.groupBox_configured_deinstallation.TabIndex = 30;
+            this.groupBox_configured_deinstallation.TabStop = false;
             // 
             // checkBox_dfmex_file_association
             // 
@@ -390,7 +390,7 @@ namespace Installer_MitaTra.UC
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.Controls.Add(this.radioButton_configured_deinstallation);
             this.Controls.Add(this.radioButton_full_deinstallation);
-            this.Controls.Add(this.groupBox_full_installation);
+            this.Controls.Add(this.groupBox_configured_deinstallation);
             this.Controls.Add(this.progressBar_state);
             this.Controls.Add(this.richTextBox_log);
             this.Controls.Add(this.label_path);
@@ -405,8 +405,8 @@ namespace Installer_MitaTra.UC
             this.Name = "uc_deinstallation";
             this.Size = new System.Drawing.Size(584, 462);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_logo)).EndInit();
-            this.groupBox_full_installation.ResumeLayout(false);
-            this.groupBox_full_installation.PerformLayout();
+            this.groupBox_configured_deinstallation.ResumeLayout(false);
+            this.groupBox_configured_deinstallation.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -419,7 +419,7 @@ namespace Installer_MitaTra.UC
         private System.Windows.Forms.PictureBox pictureBox_logo;
         private System.Windows.Forms.RadioButton radioButton_configured_deinstallation;
         private System.Windows.Forms.RadioButton radioButton_full_deinstallation;
-        private System.Windows.Forms.GroupBox groupBox_full_installation;
+        private System.Windows.Forms.GroupBox groupBox_configured_deinstallation;
         private System.Windows.Forms.CheckBox checkBox_start_menu_master;
         private System.Windows.Forms.CheckBox checkBox_df4_file_association;
         private System.Windows.Forms.CheckBox checkBox_df3_file_association;

@@ -409,7 +409,7 @@ namespace Installer_MitaTra.UC
             {
                 // Disabling the group stops further edits. The flags keep whatever the boxes last
                 // set.
-                this.groupBox_full_installation.Enabled = false;
+                this.groupBox_configured_deinstallation.Enabled = false;
             }
         }
 
@@ -417,7 +417,7 @@ namespace Installer_MitaTra.UC
         {
             if (this.radioButton_configured_deinstallation.Checked == true)
             {
-                this.groupBox_full_installation.Enabled = true;
+                this.groupBox_configured_deinstallation.Enabled = true;
             }
         }
 
