@@ -31,7 +31,7 @@ namespace Installer_MitaTra.UC
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(uc_deinstallation));
             this.label_how = new System.Windows.Forms.Label();
-            this.button_exit = new System.Windows.Forms.Button();
+            this.button_deinstall = new System.Windows.Forms.Button();
             this.pictureBox_logo = new System.Windows.Forms.PictureBox();
             this.radioButton_configured_deinstallation = new System.Windows.Forms.RadioButton();
             this.radioButton_full_deinstallation = new System.Windows.Forms.RadioButton();
@@ -75,15 +75,15 @@ namespace Installer_MitaTra.UC
             this.label_how.Text = "?";
             this.label_how.Click += new System.EventHandler(this.label_how_Click);
             // 
-            // button_exit
+            // button_deinstall
             // 
-            this.button_exit.Location = new System.Drawing.Point(231, 415);
-            this.button_exit.Name = "button_exit";
-            this.button_exit.Size = new System.Drawing.Size(120, 23);
-            this.button_exit.TabIndex = 10;
-            this.button_exit.Text = "Apply Changes";
-            this.button_exit.UseVisualStyleBackColor = true;
-            this.button_exit.Click += new System.EventHandler(this.button_exit_Click);
+            this.button_deinstall.Location = new System.Drawing.Point(231, 415);
+            this.button_deinstall.Name = "button_deinstall";
+            this.button_deinstall.Size = new System.Drawing.Size(120, 23);
+            this.button_deinstall.TabIndex = 10;
+            this.button_deinstall.Text = "Apply Changes";
+            this.button_deinstall.UseVisualStyleBackColor = true;
+            this.button_deinstall.Click += new System.EventHandler(this.button_deinstall_Click);
             // 
             // pictureBox_logo
             // 
@@ -399,7 +399,7 @@ namespace Installer_MitaTra.UC
             this.Controls.Add(this.label_options);
             this.Controls.Add(this.label_line_01);
             this.Controls.Add(this.label_how);
-            this.Controls.Add(this.button_exit);
+            this.Controls.Add(this.button_deinstall);
             this.Controls.Add(this.pictureBox_logo);
             this.DoubleBuffered = true;
             this.Name = "uc_deinstallation";
@@ -415,7 +415,7 @@ namespace Installer_MitaTra.UC
         #endregion
 
         private System.Windows.Forms.Label label_how;
-        private System.Windows.Forms.Button button_exit;
+        private System.Windows.Forms.Button button_deinstall;
         private System.Windows.Forms.PictureBox pictureBox_logo;
         private System.Windows.Forms.RadioButton radioButton_configured_deinstallation;
         private System.Windows.Forms.RadioButton radioButton_full_deinstallation;

@@ -104,7 +104,7 @@ namespace Installer_MitaTra.UC
                 {
                     // This runs before the failure branch below, so on a failed run "Retry
                     // Deinstallation" replaces this text in the same tick.
-                    this.button_exit.Text = "Deinstallation finished.";
+                    this.button_deinstall.Text = "Deinstallation finished.";
                 }
 
 
@@ -128,8 +128,8 @@ namespace Installer_MitaTra.UC
                 {
                     // Cleared so that a later run starts without the failure mark.
                     app_data.global_data.installation_failed_public = false;
-                    button_exit.Text = "Retry Deinstallation";
-                    button_exit.Enabled = true;
+                    button_deinstall.Text = "Retry Deinstallation";
+                    button_deinstall.Enabled = true;
                     // Appending changes the log, so the next tick's comparison with log_cache
                     // picks up this line and shows it.
                     app_data.global_data.active_work_protocoll_public += "\nERROR: The Deinstallation has failed and needs to be redone. Check the Log for error's.";
@@ -521,7 +521,7 @@ namespace Installer_MitaTra.UC
             }
         }
 
-        private void button_exit_Click(object sender, EventArgs e)
+        private void button_deinstall_Click(object sender, EventArgs e)
         {
             // The path normally comes from the executable's folder, so this guard only trips if
             // that lookup produced an empty string.
@@ -533,7 +533,7 @@ namespace Installer_MitaTra.UC
             {
                 // The button is disabled before the worker starts, so a second click cannot call
                 // RunWorkerAsync while it is busy, which would throw.
-                this.button_exit.Enabled = false;
+                this.button_deinstall.Enabled = false;
                 // Appending here changes the log, so the next tick refreshes the view right after
                 // the start.
                 app_data.global_data.active_work_protocoll_public = app_data.global_data.active_work_protocoll_public + "\n" + "Setup started";
@@ -541,7 +541,7 @@ namespace Installer_MitaTra.UC
 
                 backgroundWorker_processing.RunWorkerAsync();
 
-                this.button_exit.Text = "Deinstallation running...";
+                this.button_deinstall.Text = "Deinstallation running...";
             }
         }
 
